@@ -16,9 +16,6 @@ namespace ConsoleApplication2
                     // Create PowerPoint application
                     Microsoft.Office.Interop.PowerPoint.Application pptApplication = new Microsoft.Office.Interop.PowerPoint.Application();
 
-                    // For optional parameter holder.
-                    object optionalValue = Type.Missing;
-
                     // Load Powerpoint Doc with File Path
                     string sourceFilePath = args[0];
                     // Arguments are ReadOnly true, Untitled false, WithWindow false, so the file
